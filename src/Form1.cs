@@ -112,8 +112,8 @@ namespace ObraZo
             if (debug) input += "\n\n" + test;
 
             txtInput.Text = input;
-            txtInput.Copy();
             txtInput.SelectAll();
+            txtInput.Copy();
         }
 
         private void doMeMulty(double i)

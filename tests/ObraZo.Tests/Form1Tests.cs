@@ -33,6 +33,7 @@ namespace ObraZo.Tests
             {
                 Assert.Equal("a 2 b 0.2 c 0.3\" d 2.4 e CDA7",
                     Rescale(form, "a CDA10 b CDB0.5 c MPA3\" d CDA12 e CDA7"));
+                Assert.Equal(Box(form, "txtInput").Text, Clipboard.GetText());
             }
         }
 
