@@ -42,26 +42,26 @@ namespace ObraZo
             find[18] = txtFind19.Text;
             find[19] = txtFind20.Text;
             // The masked boxes use the "00.00" mask, so text such as "00.20" converts to 0.2.
-            mult[0] = Convert.ToDouble(txtMult.Text ?? "1.0");
-            mult[1] = Convert.ToDouble(txtMult2.Text ?? "1.0");
-            mult[2] = Convert.ToDouble(txtMult3.Text ?? "1.0");
-            mult[3] = Convert.ToDouble(txtMult4.Text ?? "1.0");
-            mult[4] = Convert.ToDouble(txtMult5.Text ?? "1.0");
-            mult[5] = Convert.ToDouble(txtMult6.Text ?? "1.0");
-            mult[6] = Convert.ToDouble(txtMult7.Text ?? "1.0");
-            mult[7] = Convert.ToDouble(txtMult8.Text ?? "1.0");
-            mult[8] = Convert.ToDouble(txtMult9.Text ?? "1.0");
-            mult[9] = Convert.ToDouble(txtMult10.Text ?? "1.0");
-            mult[10] = Convert.ToDouble(txtMult11.Text ?? "1.0");
-            mult[11] = Convert.ToDouble(txtMult12.Text ?? "1.0");
-            mult[12] = Convert.ToDouble(txtMult13.Text ?? "1.0");
-            mult[13] = Convert.ToDouble(txtMult14.Text ?? "1.0");
-            mult[14] = Convert.ToDouble(txtMult15.Text ?? "1.0");
-            mult[15] = Convert.ToDouble(txtMult16.Text ?? "1.0");
-            mult[16] = Convert.ToDouble(txtMult17.Text ?? "1.0");
-            mult[17] = Convert.ToDouble(txtMult18.Text ?? "1.0");
-            mult[18] = Convert.ToDouble(txtMult19.Text ?? "1.0");
-            mult[19] = Convert.ToDouble(txtMult20.Text ?? "1.0");
+            mult[0] = Convert.ToDouble(txtMult.MaskCompleted ? txtMult.Text : "1.0");
+            mult[1] = Convert.ToDouble(txtMult2.MaskCompleted ? txtMult2.Text : "1.0");
+            mult[2] = Convert.ToDouble(txtMult3.MaskCompleted ? txtMult3.Text : "1.0");
+            mult[3] = Convert.ToDouble(txtMult4.MaskCompleted ? txtMult4.Text : "1.0");
+            mult[4] = Convert.ToDouble(txtMult5.MaskCompleted ? txtMult5.Text : "1.0");
+            mult[5] = Convert.ToDouble(txtMult6.MaskCompleted ? txtMult6.Text : "1.0");
+            mult[6] = Convert.ToDouble(txtMult7.MaskCompleted ? txtMult7.Text : "1.0");
+            mult[7] = Convert.ToDouble(txtMult8.MaskCompleted ? txtMult8.Text : "1.0");
+            mult[8] = Convert.ToDouble(txtMult9.MaskCompleted ? txtMult9.Text : "1.0");
+            mult[9] = Convert.ToDouble(txtMult10.MaskCompleted ? txtMult10.Text : "1.0");
+            mult[10] = Convert.ToDouble(txtMult11.MaskCompleted ? txtMult11.Text : "1.0");
+            mult[11] = Convert.ToDouble(txtMult12.MaskCompleted ? txtMult12.Text : "1.0");
+            mult[12] = Convert.ToDouble(txtMult13.MaskCompleted ? txtMult13.Text : "1.0");
+            mult[13] = Convert.ToDouble(txtMult14.MaskCompleted ? txtMult14.Text : "1.0");
+            mult[14] = Convert.ToDouble(txtMult15.MaskCompleted ? txtMult15.Text : "1.0");
+            mult[15] = Convert.ToDouble(txtMult16.MaskCompleted ? txtMult16.Text : "1.0");
+            mult[16] = Convert.ToDouble(txtMult17.MaskCompleted ? txtMult17.Text : "1.0");
+            mult[17] = Convert.ToDouble(txtMult18.MaskCompleted ? txtMult18.Text : "1.0");
+            mult[18] = Convert.ToDouble(txtMult19.MaskCompleted ? txtMult19.Text : "1.0");
+            mult[19] = Convert.ToDouble(txtMult20.MaskCompleted ? txtMult20.Text : "1.0");
 
             // Slots 0 to 16 are multipliers and 17 to 19 are flat amounts, matching the loops in
             // doMeMulty.

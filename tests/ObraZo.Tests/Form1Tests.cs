@@ -55,5 +55,15 @@ namespace ObraZo.Tests
                 Assert.Equal("CDA10 5 ", Rescale(form, "CDA10 5 "));
             }
         }
+
+        [Fact]
+        public void EmptyMultiplierCountsAsOne()
+        {
+            using (Form1 form = Open())
+            {
+                Box(form, "txtMult").Text = "";
+                Assert.Equal("a 10 b 4 c 5 ", Rescale(form, "a CDA10 b CDB10 c 5 "));
+            }
+        }
     }
 }
