@@ -80,6 +80,7 @@ namespace ObraZo
             debug = checkBox1.Checked;
             #region General Setup
             input = txtInput.Text;
+            test = "";
             OHFUCKINGGODWHY();
             #endregion
 

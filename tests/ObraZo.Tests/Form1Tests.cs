@@ -65,5 +65,21 @@ namespace ObraZo.Tests
                 Assert.Equal("a 10 b 4 c 5 ", Rescale(form, "a CDA10 b CDB10 c 5 "));
             }
         }
+
+        [Fact]
+        public void DebugTraceHoldsOnlyThisRescale()
+        {
+            using (Form1 form = Open())
+            {
+                ((CheckBox)Box(form, "checkBox1")).Checked = true;
+                string first = Rescale(form, "x HPA5 ");
+                Assert.StartsWith("x 1 ", first);
+                Assert.Contains("found HPA5 ", first);
+
+                string second = Rescale(form, "z 7 ");
+                Assert.StartsWith("z 7 ", second);
+                Assert.DoesNotContain("found HPA5", second);
+            }
+        }
     }
 }
