@@ -19,7 +19,7 @@ namespace ObraZo
             InitializeComponent();
         }
 
-        private void OHFUCKINGGODWHY()
+        private void readFields()
         {
             find[0] = txtFind.Text;
             find[1] = txtFind2.Text;
@@ -81,7 +81,7 @@ namespace ObraZo
             #region General Setup
             input = txtInput.Text;
             test = "";
-            OHFUCKINGGODWHY();
+            readFields();
             #endregion
 
 
