@@ -64,7 +64,7 @@ namespace ObraZo
             mult[19] = Convert.ToDouble(txtMult20.MaskCompleted ? txtMult20.Text : "1.0");
 
             // Slots 0 to 16 are multipliers and 17 to 19 are flat amounts, matching the loops in
-            // doMeMulty.
+            // rescaleNumber.
             for (int z = 0; z < (multipliers + flats); z++)
             {
                 find[z] = find[z].Trim();
@@ -90,7 +90,7 @@ namespace ObraZo
             for (double i = 0; i <= 1; i += 0.001)
             {
                 i = Math.Round(i, 4);
-                doMeMulty(i);
+                rescaleNumber(i);
             }
 
 
@@ -99,12 +99,12 @@ namespace ObraZo
             for (double i = 0; i <= 20; i += 0.05 )
             {
                 i = Math.Round(i, 4);
-                doMeMulty(i);
+                rescaleNumber(i);
             }
 
             for (double i = 0; i <= 1000; i++)
             {
-                doMeMulty(i);
+                rescaleNumber(i);
             }
 
 
@@ -117,7 +117,7 @@ namespace ObraZo
             txtInput.Copy();
         }
 
-        private void doMeMulty(double i)
+        private void rescaleNumber(double i)
         {
             int a;
             if (debug)
