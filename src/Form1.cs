@@ -7,8 +7,8 @@ namespace ObraZo
     public partial class Form1 : Form
     {
         string input;
-        string test;
-        string test2;
+        string trace;
+        string traceSlot;
         string[] find = new string[20];
         double[] mult = new double[20];
         int multipliers =  17;
@@ -80,7 +80,7 @@ namespace ObraZo
             debug = checkBox1.Checked;
             #region General Setup
             input = txtInput.Text;
-            test = "";
+            trace = "";
             readFields();
             #endregion
 
@@ -110,7 +110,7 @@ namespace ObraZo
 
 
             // The trace is appended after the rescaled text, so it is also placed in the box.
-            if (debug) input += "\n\n" + test;
+            if (debug) input += "\n\n" + trace;
 
             txtInput.Text = input;
             txtInput.SelectAll();
@@ -123,19 +123,19 @@ namespace ObraZo
             if (debug)
             {
                 // The trace records every i value tried, so it grows long when debug is on.
-                test += "i:" + i + "     "; //test
+                trace += "i:" + i + "     "; //test
             }
             for (a = 0; a < multipliers; a++)
             {
                 if (debug)
-                    test2 = "\n\nF:" + find[a] + " M:" + mult[a]; //test
+                    traceSlot = "\n\nF:" + find[a] + " M:" + mult[a]; //test
                 replaceMulty(find[a], mult[a], i);
             }
 
             for (a = multipliers; a < flats + multipliers; a++)
             {
                 if (debug)
-                    test2 = "\n\nF:" + find[a] + " M:" + mult[a]; //test
+                    traceSlot = "\n\nF:" + find[a] + " M:" + mult[a]; //test
                 replaceFlat(find[a], mult[a], i);
             }
         }
@@ -160,9 +160,9 @@ namespace ObraZo
             if (debug)
             {
                 if (input.Contains(findi))
-                    test += test2 + "\n found " + findi + "\n\n";
+                    trace += traceSlot + "\n found " + findi + "\n\n";
                 if (input.Contains(findq))
-                    test += test2 + "\n found " + findq + "\n\n";
+                    trace += traceSlot + "\n found " + findq + "\n\n";
             }
 
             input = input.Replace(findi, repi);
@@ -184,9 +184,9 @@ namespace ObraZo
             if (debug)
             {
                 if (input.Contains(findi))
-                    test += test2 + "\n found " + findi + "\n\n";
+                    trace += traceSlot + "\n found " + findi + "\n\n";
                 if (input.Contains(findq))
-                    test += test2 + "\n found " + findq + "\n\n";
+                    trace += traceSlot + "\n found " + findq + "\n\n";
             }
 
             input = input.Replace(findi, repi);
